@@ -1,8 +1,7 @@
-using Rendario.Licensing;
 using Rendario.Licensing.TEM;
 using Xunit;
 
-namespace FeatureNet.Tests
+namespace Rendario.Licensing.Tests
 {
     public class FeatureListTEMTests
     {

@@ -1,10 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using Rendario.Licensing;
 using Rendario.Licensing.TEM;
 
-namespace FeatureNet.Example
+namespace Rendario.Licensing.Example
 {
     // Prints every feature of FeatureListTEM: its id, its name and its
     // number under each protection system, one feature a line.
